@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using ZenreRo.Core.Entities;
+
+namespace ZenreRo.Core.DomainModel
+{
+	public partial class EHASWMSHazardCache : BaseEntity
+	{
+		public EHASWMSHazardCache(){
+			Templates = new List<EHASWMSTemplateCache>();
+		}
+	}
+}

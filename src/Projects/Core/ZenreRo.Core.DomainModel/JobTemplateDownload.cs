@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using ZenreRo.Core.Entities;
+
+namespace ZenreRo.Core.DomainModel
+{
+	public partial class JobTemplateDownload: BaseEntity
+	{
+		public JobTemplateDownload()
+		{
+			this.JobTemplateDownloadStatuses = new List<JobTemplateDownloadStatus>();
+		}
+	}
+}

@@ -1,0 +1,9 @@
+using ZenreRo.Core.Entities;
+
+namespace ZenreRo.Core.DomainModel
+{
+	public class MenuCountryState : BaseEntity
+	{
+		public MenuCountryState(){}
+	}
+}

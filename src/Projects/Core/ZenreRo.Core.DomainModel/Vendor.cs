@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using ZenreRo.Core.Entities;
+
+namespace ZenreRo.Core.DomainModel
+{
+	public partial class Vendor : BaseEntity
+	{
+		public Vendor()
+		{
+			this.Certificates = new List<Certificate>();
+		}
+	}
+}
