@@ -8,5 +8,7 @@ namespace ZenreRo.Core.DomainModel
 		public EHASWMSHazardCache(){
 			Templates = new List<EHASWMSTemplateCache>();
 		}
+
+		public virtual ICollection<EHASWMSTemplateCache> Templates { get; set; }
 	}
 }

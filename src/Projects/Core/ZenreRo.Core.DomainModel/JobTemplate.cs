@@ -9,5 +9,7 @@ namespace ZenreRo.Core.DomainModel
 		{
 			this.JobTemplateAudits = new List<JobTemplateAudit>();
 		}
+
+		public virtual ICollection<JobTemplateAudit> JobTemplateAudits { get; set; }
 	}
 }

@@ -9,5 +9,7 @@ namespace ZenreRo.Core.DomainModel
 		{
 			this.JobTemplateDownloadStatuses = new List<JobTemplateDownloadStatus>();
 		}
+
+		public virtual ICollection<JobTemplateDownloadStatus> JobTemplateDownloadStatuses { get; set; }
 	}
 }

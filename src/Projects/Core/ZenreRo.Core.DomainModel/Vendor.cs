@@ -9,5 +9,7 @@ namespace ZenreRo.Core.DomainModel
 		{
 			this.Certificates = new List<Certificate>();
 		}
+
+		public virtual ICollection<Certificate> Certificates { get; set; }
 	}
 }

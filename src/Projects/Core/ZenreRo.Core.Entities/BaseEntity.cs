@@ -1,0 +1,6 @@
+namespace ZenreRo.Core.Entities
+{
+	public abstract class BaseEntity
+	{
+	}
+}
