@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using ZenreRo.Core.Entities;
@@ -31,25 +32,18 @@ namespace ZenreRo.Core.DomainModel.Tests
 		[Fact]
 		public void NewEntitiesHoldWhatIsAddedToTheirCollections()
 		{
-			var certificate = new Certificate();
-			var vendor = new Vendor();
-			vendor.Certificates.Add(certificate);
-			Assert.Same(certificate, Assert.Single(vendor.Certificates));
+			AssertHoldsWhatIsAdded(new Vendor().Certificates);
+			AssertHoldsWhatIsAdded(new JobTemplate().JobTemplateAudits);
+			AssertHoldsWhatIsAdded(new JobTemplateDownload().JobTemplateDownloadStatuses);
+			AssertHoldsWhatIsAdded(new EHASWMSHazardCache().Templates);
+		}
 
-			var audit = new JobTemplateAudit();
-			var template = new JobTemplate();
-			template.JobTemplateAudits.Add(audit);
-			Assert.Same(audit, Assert.Single(template.JobTemplateAudits));
-
-			var status = new JobTemplateDownloadStatus();
-			var download = new JobTemplateDownload();
-			download.JobTemplateDownloadStatuses.Add(status);
-			Assert.Same(status, Assert.Single(download.JobTemplateDownloadStatuses));
-
-			var templateCache = new EHASWMSTemplateCache();
-			var hazardCache = new EHASWMSHazardCache();
-			hazardCache.Templates.Add(templateCache);
-			Assert.Same(templateCache, Assert.Single(hazardCache.Templates));
+		private static void AssertHoldsWhatIsAdded<T>(ICollection<T> collection) where T : new()
+		{
+			Assert.Empty(collection);
+			var item = new T();
+			collection.Add(item);
+			Assert.Same(item, Assert.Single(collection));
 		}
 	}
 }
